@@ -65,11 +65,11 @@ namespace System.Text.RegularExpressions.Generated
                 /// <returns><see langword="true"/> if the regular expression matched; <see langword="false"/> otherwise.</returns>
                 private bool TryMatchAtCurrentPosition(global::System.ReadOnlySpan<char> inputSpan)
                 {
-                    int matchStart = runtextpos;
-                    int originalruntextpos = matchStart;
+                    int pos = runtextpos;
+                    int originalruntextpos = pos;
                     int capture_starting_pos = 0;
-                    global::System.ReadOnlySpan<char> slice = inputSpan.Slice(matchStart);
-                    capture_starting_pos = matchStart;
+                    global::System.ReadOnlySpan<char> slice = inputSpan.Slice(pos);
+                    capture_starting_pos = pos;
                     // (<\|endoftext\|>|<\|endofprompt\|>)
                     if (!System.MemoryExtensions.StartsWith(slice, "<|endof"))
                     {
@@ -90,7 +90,7 @@ namespace System.Text.RegularExpressions.Generated
                             EmptyStackIfNeeded(0);
                             return false; // The input didn't match.
                         }
-                        matchStart += 13;
+                        pos += 13;
                     }
                     else if (ch == 'p')
                     {
@@ -100,7 +100,7 @@ namespace System.Text.RegularExpressions.Generated
                             EmptyStackIfNeeded(0);
                             return false; // The input didn't match.
                         }
-                        matchStart += 15;
+                        pos += 15;
                     }
                     else
                     {
@@ -108,9 +108,9 @@ namespace System.Text.RegularExpressions.Generated
                         return false; // The input didn't match.
                     }
 
-                    Capture(1, capture_starting_pos, matchStart);
-                    runtextpos = matchStart;
-                    Capture(0, originalruntextpos, matchStart);
+                    Capture(1, capture_starting_pos, pos);
+                    runtextpos = pos;
+                    Capture(0, originalruntextpos, pos);
                     return true;
                 }
 
