@@ -76,7 +76,7 @@ namespace System.Text.RegularExpressions.Generated
                         EmptyStackIfNeeded(0);
                         return false; // The input didn't match.
                     }
-                    if ((uint)slice.Length < 8)
+                    if (slice.Length < 8)
                     {
                         EmptyStackIfNeeded(0);
                         return false; // The input didn't match.
